@@ -1,0 +1,7 @@
+namespace JaldaFen.Contracts.StaticContent;
+
+public sealed record AllInclusiveInfo(
+    bool AllRatePlans,
+    bool SomeRatePlans,
+    string? Details,
+    TextFormat DetailsFormat);

@@ -1,0 +1,6 @@
+namespace JaldaFen.Contracts.StaticContent;
+
+/// <summary>
+/// Pricing metadata БД-10.Б.4 — free / paid (per day / stay / stay-adult) / charge-at-hotel.
+/// </summary>
+public sealed record AmenityPrice(decimal? Amount, string? Currency, ChargeBasis Basis);

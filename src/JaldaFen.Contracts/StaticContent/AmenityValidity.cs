@@ -1,0 +1,14 @@
+namespace JaldaFen.Contracts.StaticContent;
+
+/// <summary>
+/// OTA validity window per OTA_100_66 §2.3 item 10 (НАВИГАТОР ч.1 §1.1 point 10):
+/// date-level <b>and</b> time-of-day axes. Either axis may be null,
+/// in which case the corresponding constraint is unrestricted.
+/// </summary>
+public sealed record AmenityValidity(
+    DateOnly? From,
+    DateOnly? To,
+    TimeOnly? TimeFrom,
+    TimeOnly? TimeTo,
+    int? MinAge,
+    int? MaxAge);

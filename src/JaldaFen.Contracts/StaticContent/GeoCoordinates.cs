@@ -1,0 +1,3 @@
+namespace JaldaFen.Contracts.StaticContent;
+
+public sealed record GeoCoordinates(double Latitude, double Longitude);

@@ -1,0 +1,6 @@
+namespace JaldaFen.Contracts.StaticContent;
+
+public sealed record Proximity(
+    string? FeatureCode,
+    string? FeatureName,
+    int? DistanceMeters);
