@@ -1,0 +1,10 @@
+namespace JaldaFen.Contracts.Bookings;
+
+/// <summary>Unofficial status of a booking cart.</summary>
+public enum BookingStatusType
+{
+    Pending,
+    Confirmed,
+    Cancelled,
+    Failed
+}

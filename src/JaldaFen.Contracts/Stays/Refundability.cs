@@ -1,0 +1,9 @@
+namespace JaldaFen.Contracts.Stays;
+
+/// <summary>Whether a rate can be refunded on cancellation.</summary>
+public enum Refundability
+{
+    Refundable,
+    PartiallyRefundable,
+    NonRefundable
+}

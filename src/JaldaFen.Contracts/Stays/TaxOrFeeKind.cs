@@ -1,0 +1,8 @@
+namespace JaldaFen.Contracts.Stays;
+
+/// <summary>Whether a charge is a tax or a fee.</summary>
+public enum TaxOrFeeKind
+{
+    Tax,
+    Fee
+}
