@@ -1,6 +1,6 @@
 namespace JaldaFen.Contracts.StaticContent;
 
 /// <summary>
-/// Pricing metadata БД-10.Б.4 — free / paid (per day / stay / stay-adult) / charge-at-hotel.
+/// Pricing metadata — free / paid (per day / stay / stay-adult) / charge-at-hotel.
 /// </summary>
 public sealed record AmenityPrice(decimal? Amount, string? Currency, ChargeBasis Basis);

@@ -1,7 +1,7 @@
 namespace JaldaFen.Contracts.StaticContent;
 
 /// <summary>
-/// OTA validity window per OTA_100_66 §2.3 item 10 (НАВИГАТОР ч.1 §1.1 point 10):
+/// OTA validity window:
 /// date-level <b>and</b> time-of-day axes. Either axis may be null,
 /// in which case the corresponding constraint is unrestricted.
 /// </summary>
