@@ -1,4 +1,4 @@
 namespace JaldaFen.Contracts.Bookings;
 
-/// <summary>Неофициальный статус корзины; null — шаг недоступен или ручная проверка.</summary>
+/// <summary>Unofficial status of a booking cart; null when the step is unavailable or under manual review.</summary>
 public sealed record BookingStatusInfo(BookingStatusType? Type, string Code, string? Message);

@@ -1,6 +1,6 @@
 namespace JaldaFen.Contracts.StaticContent;
 
-/// <summary>Страница списка таксонов; cursor и totalCount — только для плоских list с пагинацией.</summary>
+/// <summary>A page of taxonomy terms; cursor and totalCount are set only for flat, paginated lists.</summary>
 public sealed record TaxonomyPage(
     IReadOnlyList<TaxonomyTerm> Terms,
     int? TotalCount,

@@ -1,4 +1,4 @@
 namespace JaldaFen.Contracts.StaticContent;
 
-/// <summary>Короткая ссылка на родительский таксон.</summary>
+/// <summary>A short reference to a parent taxonomy term.</summary>
 public sealed record TaxonomyRef(string Kind, string Code, string Name);
